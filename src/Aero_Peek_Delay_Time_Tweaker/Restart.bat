@@ -1,0 +1,3 @@
+@echo off
+taskkill /f /im explorer.exe
+start explorer.exe
