@@ -197,7 +197,7 @@ namespace Aero_Peek_Delay_Time_Tweaker
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_Click = this.Button1_Click;
+                System.EventHandler value_Click = this.apply_Click;
                 if (this._apply != null)
                 {
                     this._apply.Click -= value_Click;
